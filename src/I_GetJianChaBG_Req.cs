@@ -1,0 +1,19 @@
+using System.Runtime.Serialization;
+
+namespace QuadaLin.Entity.General
+{
+    /// <summary>
+    /// 获取检查报告列表 - 请求参数
+    /// </summary>
+    [DataContract]
+    public class I_GetJianChaBG_Req : I_Base
+    {
+
+        /// <summary>
+        /// 病人ID
+        /// </summary
+        [DataMember]
+        public string BingRenID { get; set; }
+	
+    }
+}

@@ -1,0 +1,24 @@
+using QuadaLin.Common;
+using System.Runtime.Serialization;
+
+namespace QuadaLin.Entity.General
+{
+    /// <summary>
+    /// 获取检查模板列表请求参数
+    /// </summary>
+    [DataContract]
+    public class I_GetJianChaMBList_Req : I_Base
+    {
+        /// <summary>
+        /// 机构代码
+        /// </summary>
+        [DataMember]
+        public string JIGOUDM { get; set; }
+
+        /// <summary>
+        /// 下载类型
+        /// </summary>
+        [DataMember]
+        public string XIAZAILX { get; set; }
+    }
+}

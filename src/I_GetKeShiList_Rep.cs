@@ -1,0 +1,37 @@
+using System.Runtime.Serialization;
+
+namespace QuadaLin.Entity.General
+{
+    /// <summary>
+    /// 查询科室列表-返回实体
+    /// </summary>
+    [DataContract]
+    public class I_GetKeShiList_Rep:I_Base
+    {
+        /// <summary>
+        /// 科室ID
+        /// </summary>
+        [DataMember]
+        public string KeShiID { get; set; }
+        /// <summary>
+        /// 科室名称
+        /// </summary>
+        [DataMember]
+        public string KeShiMC { get; set; }
+        /// <summary>
+        /// 拼音简码
+        /// </summary>
+        [DataMember]
+        public string PinYinMa { get; set; }
+        /// <summary>
+        /// 病区ID
+        /// </summary>
+        [DataMember]
+        public string BingQuID { get; set; }
+        /// <summary>
+        /// 病区名称
+        /// </summary>
+        [DataMember]
+        public string BingQuMC { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Runtime.Serialization;
+
+namespace QuadaLin.Entity.General
+{
+    /// <summary>
+    /// 根据流程获取流程办理步骤 - 请求参数
+    /// </summary>
+    [DataContract]
+    public class I_GetShenPiLC_Req : I_Base
+    {
+        /// <summary>
+        /// 流程ID
+        /// </summary>
+        [DataMember]
+        public string LiuChengID { get; set; }
+        /// <summary>
+        /// 执行者工号
+        /// </summary>
+        [DataMember]
+        public string ZhiGongGH { get; set; }
+    }
+}

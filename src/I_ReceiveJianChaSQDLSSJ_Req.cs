@@ -1,0 +1,114 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace QuadaLin.Entity.General
+{
+    /// <summary>
+    /// 检查申请单流水 - 请求参数实体
+    /// </summary>
+    [DataContract]
+    public class I_ReceiveJianChaSQDLSSJ_Req : I_Base
+    {
+        /// <summary>
+        /// 业务类型 【门急诊、住院】
+        /// </summary>
+        [DataMember]
+        public string YeWuLX { get; set; }
+
+        /// <summary>
+        /// 就诊卡号 （门急诊）
+        /// </summary>
+        [DataMember]
+        public string JiuZhenKH { get; set; }
+
+        /// <summary>
+        /// 就诊记录ID （门急诊）
+        /// </summary>
+        [DataMember]
+        public string JiuZhenJLID { get; set; }
+
+        /// <summary>
+        /// 住院病人ID （住院）
+        /// </summary>
+        [DataMember]
+        public string ZhuYuanBRID { get; set; }
+
+        /// <summary>
+        /// 住院就诊ID （住院）
+        /// </summary>
+        [DataMember]
+        public string ZhuYuanJLID { get; set; }
+
+        /// <summary>
+        /// 检查申请单ID
+        /// </summary>
+        [DataMember]
+        public string JianChaSQDID { get; set; }
+
+        /// <summary>
+        /// 条码号
+        /// </summary>
+        [DataMember]
+        public string TiaoMaHao { get; set; }
+
+        /// <summary>
+        /// 病人姓名
+        /// </summary>
+        [DataMember]
+        public string BingRenXM { get; set; }
+
+        /// <summary>
+        /// 项目名称
+        /// </summary>
+        [DataMember]
+        public string XiangMuMC { get; set; }
+
+        /// <summary>
+        /// 开单日期
+        /// </summary>
+        [DataMember]
+        public DateTime? KaiDanRQ { get; set; }
+
+        /// <summary>
+        /// 状态
+        /// </summary>
+        [DataMember]
+        public string ZhuangTai { get; set; }
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        [DataMember]
+        public string BeiZhu { get; set; }
+
+        /// <summary>
+        /// 送检科室代码
+        /// </summary>
+        [DataMember]
+        public string SongJianKSDM { get; set; }
+
+        /// <summary>
+        /// 送检科室名称
+        /// </summary>
+        [DataMember]
+        public string SongJianKSMC { get; set; }
+
+        /// <summary>
+        /// 执行科室代码
+        /// </summary>
+        [DataMember]
+        public string ZhiXingKSDM { get; set; }
+
+        /// <summary>
+        /// 执行科室名称
+        /// </summary>
+        [DataMember]
+        public string ZhiXingKSMC { get; set; }
+
+        /// <summary>
+        /// 科室位置
+        /// </summary>
+        [DataMember]
+        public string KeShiWZ { get; set; }
+    }
+}

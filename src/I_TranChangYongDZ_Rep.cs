@@ -1,0 +1,32 @@
+using System.Runtime.Serialization;
+
+namespace QuadaLin.Entity.General
+{
+    /// <summary>
+    /// One frequent diagnosis; same shape as the search reply minus the pinyin code.
+    /// </summary>
+    [DataContract]
+    public class I_TranChangYongDZ_Rep : I_Base
+    {
+        /// <summary>
+        /// 诊断ID
+        /// </summary>
+        [DataMember]
+		public string ZhenDuanID { get; set; }
+        /// <summary>
+        /// ICD
+        /// </summary>
+        [DataMember]
+		public string ICD { get; set; }
+        /// <summary>
+        /// 诊断名称
+        /// </summary>
+        [DataMember]
+		public string ZhenDuanMC { get; set; }
+        /// <summary>
+        /// 中西医标志
+        /// </summary>
+        [DataMember]
+		public string ZhongXiYBZ { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Runtime.Serialization;
+
+namespace QuadaLin.Entity.General
+{
+    /// <summary>
+    /// One handling-opinion template: ID, title and content. The content is free text with no
+    /// length limit in this contract.
+    /// </summary>
+    [DataContract]
+    public class I_TranChuLiYJMB_Rep : I_Base
+    {
+        /// <summary>
+        /// 模板ID
+        /// </summary>
+        [DataMember]
+        public string MoBanID { get; set; }
+
+        /// <summary>
+        /// 模板标题
+        /// </summary>
+        [DataMember]
+        public string MoBanBT { get; set; }
+
+        /// <summary>
+        /// 模板内容
+        /// </summary>
+        [DataMember]
+        public string MoBanNR { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Runtime.Serialization;
+
+namespace QuadaLin.Entity.General
+{
+    /// <summary>
+    /// I_TranHuiGunYYCX 接口请求Entity
+    /// </summary>
+    [DataContract]
+    public class I_TranHuiGunYYCX_Req : I_Base
+    {
+        /// <summary>
+        /// 类型
+        /// </summary>
+        [DataMember]
+        public string LeiXing { get; set; }
+    }
+}

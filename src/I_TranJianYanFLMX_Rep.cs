@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+namespace QuadaLin.Entity.General
+{
+	/// <summary>
+	/// One lab item row of a group.
+	/// </summary>
+	[DataContract()]
+	public class I_TranJianYanFLMX_Rep:I_Base
+	{
+		[DataMember()]
+		public String YiLiaoXH { get; set; }
+		[DataMember()]
+		public String YiLiaoMC { get; set; }
+		[DataMember()]
+		public String PinYinMa { get; set; }
+		[DataMember()]
+		public String DanJia { get; set; }
+		[DataMember()]
+		public String YangBenLX { get; set; }
+		[DataMember()]
+		public String YangBenLXMC { get; set; }
+		[DataMember()]
+		public String KeShiID { get; set; }
+		[DataMember()]
+		public String KeShiMC { get; set; }
+		/// <summary>
+		/// Package key shared by the rows of one package.
+		/// </summary>
+		[DataMember()]
+		public String TaoCanYLXH { get; set; }
+	}
+}

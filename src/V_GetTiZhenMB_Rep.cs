@@ -1,0 +1,31 @@
+using System.Runtime.Serialization;
+
+namespace QuadaLin.Entity.General
+{
+ /// <summary>
+ /// The shape is the same as the other template rows, but the class is separate, so the contracts
+ /// can diverge independently.
+ /// </summary>
+ [DataContract]
+ public class V_GetTiZhenMB_Rep : V_Base
+     {
+		private string _MoBanID;
+		[DataMember]
+		public string MoBanID {
+                 get { return _MoBanID; }
+                 set { _MoBanID = value; }
+        }
+		private string _MoBanBT;
+		[DataMember]
+		public string MoBanBT {
+                 get { return _MoBanBT; }
+                 set { _MoBanBT = value; }
+        }
+		private string _MoBanNR;
+		[DataMember]
+		public string MoBanNR {
+                 get { return _MoBanNR; }
+                 set { _MoBanNR = value; }
+        }
+	}
+}

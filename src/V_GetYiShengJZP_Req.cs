@@ -1,0 +1,21 @@
+namespace QuadaLin.Entity.General
+{
+    /// <summary>
+    /// 获取医生接诊-处理意见的请求实体
+    /// </summary>
+    [System.Runtime.Serialization.DataContract()]
+    public class V_GetYiShengJZP_Req : V_Base
+    {
+        /// <summary>
+        /// 接诊ID
+        /// </summary>
+        [System.Runtime.Serialization.DataMember()]
+        public string JieZhenUID { get; set; }
+
+        /// <summary>
+        /// 医生接诊-处理意见ID
+        /// </summary>
+        [System.Runtime.Serialization.DataMember()]
+        public string YiShengJZPID { get; set; }
+    }
+}

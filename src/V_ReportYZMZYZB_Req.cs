@@ -1,0 +1,23 @@
+using System.Runtime.Serialization;
+
+namespace QuadaLin.Entity.General
+{
+    /// <summary>
+    /// Drug share query, taking an int date and a time type.
+    /// </summary>
+    [DataContract]
+    public class V_ReportYZMZYZB_Req
+    {
+        /// <summary>
+        /// 查询日期
+        /// </summary>
+        [DataMember]
+        public int ChaXunRQ { get; set; }
+
+        /// <summary>
+        /// 时间类型
+        /// </summary>
+        [DataMember]
+        public int ShiJianLX { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Runtime.Serialization;//序列化命名空间
+using System.ComponentModel.DataAnnotations;//命名空间
+
+namespace QuadaLin.Entity.General
+{
+    /// <summary>
+    /// Echoes back the ID of the lab result that was updated.
+    /// </summary>
+    [DataContract]
+    public class V_UpdateJianYanWJZFK_Rep
+    {
+        [DataMember]
+        public string JianYanWZJID { get; set; }
+    }
+}

@@ -1,0 +1,130 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace QuadaLin.Entity.General
+{
+    /// <summary>
+    /// Medical order row. KaiShiSJ and TingZhiSJ are nullable, so an order still running has no
+    /// stop time. DanCiJL is a string kept apart from its unit, and both must be shown together.
+    /// YiZhuZH groups orders that belong together. ZuiXiaoYZID is a separate identifier from
+    /// YiZhuID. YiZhuZT and YiZhuZTSM hold a status value and its text. YingErBZ is a string flag.
+    /// Renaming any property changes the serialized name that clients depend on.
+    /// </summary>
+    [DataContract]
+    public class V_YiZhuXX: V_Base
+    {
+        /// <summary>
+        /// 病人ID
+        /// </summary>
+        [DataMember]
+        public string BingRenID { get; set; }
+
+        /// <summary>
+        /// 医嘱ID
+        /// </summary>
+        [DataMember]
+        public string YiZhuID { get; set; }
+
+        /// <summary>
+        /// 医嘱名称
+        /// </summary>
+        [DataMember]
+        public string YiZhuMC { get; set; }
+
+        /// <summary>
+        /// 频率
+        /// </summary>
+        [DataMember]
+        public string PinLv { get; set; }
+
+        /// <summary>
+        /// 开始时间
+        /// </summary>
+        [DataMember]
+        public DateTime? KaiShiSJ { get; set; }
+
+        /// <summary>
+        /// 停止时间
+        /// </summary>
+        [DataMember]
+        public DateTime? TingZhiSJ { get; set; }
+
+        /// <summary>
+        /// 婴儿标志
+        /// </summary>
+        [DataMember]
+        public string YingErBZ { get; set; }
+
+        /// <summary>
+        /// 给药方式
+        /// </summary>
+        [DataMember]
+        public string GeiYaoFS { get; set; }
+
+        /// <summary>
+        /// 单次剂量
+        /// </summary>
+        [DataMember]
+        public string DanCiJL { get; set; }
+
+        /// <summary>
+        /// 单次剂量单位
+        /// </summary>
+        [DataMember]
+        public string DanCiJLDW { get; set; }
+
+        /// <summary>
+        /// 药品名称
+        /// </summary>
+        [DataMember]
+        public string YaoPinMC { get; set; }
+
+        /// <summary>
+        /// 药品规格
+        /// </summary>
+        [DataMember]
+        public string YaoPinGG { get; set; }
+
+        /// <summary>
+        /// 开嘱医生姓名
+        /// </summary>
+        [DataMember]
+        public string KaiZhuYSXM { get; set; }
+
+        /// <summary>
+        /// 医嘱组号
+        /// </summary>
+        [DataMember]
+        public string YiZhuZH { get; set; }
+
+        /// <summary>
+        /// 医嘱状态
+        /// </summary>
+        [DataMember]
+        public string YiZhuZT { get; set; }
+
+        /// <summary>
+        /// 医嘱状态说明
+        /// </summary>
+        [DataMember]
+        public string YiZhuZTSM { get; set; }
+
+        /// <summary>
+        /// 最小医嘱ID
+        /// </summary>
+        [DataMember]
+        public string ZuiXiaoYZID { get; set; }
+
+        /// <summary>
+        /// 医嘱类别
+        /// </summary>
+        [DataMember]
+        public string YiZhuLB { get; set; }
+
+        /// <summary>
+        /// 停止情况
+        /// </summary>
+        [DataMember]
+        public string TingZhiQK { get; set; }
+    }
+}
