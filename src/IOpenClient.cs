@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using QuadaLin.Entity;
-using QuadaLin.Entity.Interface;
 
 namespace QuadaLin.Entity.General
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using QuadaLin.Entity;
-using QuadaLin.Entity.Interface;
 using QuadaLin.Common;
 
 namespace QuadaLin.Entity.General

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using QuadaLin.Entity.Interface;
 using QuadaLin.Entity;
 using System.ComponentModel.DataAnnotations;
 

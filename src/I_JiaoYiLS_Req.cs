@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using QuadaLin.Common;
-using QuadaLin.Entity.Base;
 
 namespace QuadaLin.Entity.General
 {

@@ -1,4 +1,3 @@
-using QuadaLin.Entity.HIS;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Rest.MyAttribute.Util;
 using System.Runtime.Serialization;
 
 namespace QuadaLin.Entity.General

@@ -1,4 +1,3 @@
-using System.Rest.MyAttribute.Util;
 using System.Runtime.Serialization;
 
 namespace QuadaLin.Entity.General

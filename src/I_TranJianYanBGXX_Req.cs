@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using QuadaLin.Common;
-using QuadaLin.Entity.Base;
 
 namespace QuadaLin.Entity.General
 {

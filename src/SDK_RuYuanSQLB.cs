@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using System.Data.Objects;
 using System.ComponentModel.DataAnnotations;
 
 using QuadaLin;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using System.Data.Objects;
 using System.ComponentModel.DataAnnotations;
 
 using QuadaLin;

@@ -1,4 +1,3 @@
-using QuadaLin.Entity.HIS;
 using System.Runtime.Serialization;
 
 namespace QuadaLin.Entity.General

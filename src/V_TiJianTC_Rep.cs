@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using QuadaLin.Entity.Admin_Medi;
 
 namespace QuadaLin.Entity.General
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using QuadaLin.Entity.Admin_Medi;
 
 namespace QuadaLin.Entity.General
 {
