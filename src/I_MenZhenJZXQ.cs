@@ -126,6 +126,6 @@ namespace QuadaLin.Entity.General
         /// 药方详情
         /// </summary>
         [DataMember]
-        public List<I_MenZhenCF> ChuFang { get; set; }
+        public List<I_ReceiveChuFangXX_Req> ChuFang { get; set; }
     }
 }

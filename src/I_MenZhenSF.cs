@@ -99,7 +99,7 @@ namespace QuadaLin.Entity.General
         [DataMember]
         public List<I_MenZhenSFMX> MenZhenSFMXList { get; set; }
         [DataMember]
-        public List<I_MenZhenCF> MenZhenCFList { get; set; }
+        public List<I_ReceiveChuFangXX_Req> MenZhenCFList { get; set; }
         [DataMember]
         public List<I_MenZhenYJ> MenZhenYJList { get; set; }
         [DataMember]
@@ -110,7 +110,7 @@ namespace QuadaLin.Entity.General
         /// Single nested object, not a list; it may be null.
         /// </summary>
         [DataMember]
-        public I_MenZhenJYLS MenZhenJYLS { get; set; }
+        public V_JiaoYiLS MenZhenJYLS { get; set; }
         [DataMember]
         public string XiaoXiBZ { get; set; }
 

@@ -113,7 +113,7 @@ namespace QuadaLin.Entity.General
         /// Prescription list. It is null when absent from the message, just like the detail list.
         /// </summary>
         [DataMember]
-        public List<I_MenZhenCF> MenZhenCFList { get; set; }
+        public List<I_ReceiveChuFangXX_Req> MenZhenCFList { get; set; }
         /// <summary>
         /// Medical order list. It is null when absent. These three list members keep the same names
         /// as in the other charge contracts, so the same handling code can read each of them.
@@ -227,7 +227,7 @@ namespace QuadaLin.Entity.General
         /// Prescription list. It is null when omitted.
         /// </summary>
         [DataMember]
-        public List<I_MenZhenCF> MenZhenCFList { get; set; }
+        public List<I_ReceiveChuFangXX_Req> MenZhenCFList { get; set; }
         /// <summary>
         /// Medical order list. It is null when omitted. Its member names match the refund and
         /// settlement contracts, and because the wire names come from these names, renaming one
@@ -383,7 +383,7 @@ namespace QuadaLin.Entity.General
         public List<I_MenZhenSFMX> MenZhenSFMXList { get; set; }
         /// <summary> 门诊处方列表 </summary>
         [DataMember]
-        public List<I_MenZhenCF> MenZhenCFList { get; set; }
+        public List<I_ReceiveChuFangXX_Req> MenZhenCFList { get; set; }
         /// <summary> 门诊医嘱列表 </summary>
         [DataMember]
         public List<I_MenZhenYJ> MenZhenYJList { get; set; }
@@ -691,7 +691,7 @@ namespace QuadaLin.Entity.General
         public string JiuZhenSJ { get; set; }
         /// <summary> 门诊检验列表 </summary>
         [DataMember]
-        public I_MenZhenJYLS MenZhenJYLS { get; set; }
+        public V_JiaoYiLS MenZhenJYLS { get; set; }
         /// <summary> 就诊卡类型 </summary>
         [DataMember]
         public string JiuZhenKLX { get; set; }
@@ -726,7 +726,7 @@ namespace QuadaLin.Entity.General
         /// it before reading fields.
         /// </summary>
         [DataMember]
-        public I_MenZhenGH GuaHaoXX { get; set; }
+        public V_GuaHao GuaHaoXX { get; set; }
     }
 
     /// <summary>

@@ -197,7 +197,7 @@ namespace QuadaLin.Entity.General
         /// 病人结算明细
         /// </summary>
         [DataMember]
-        public List<I_ZhuYuanJSHZ> ZhuYuanJSHZList { get; set; }
+        public List<V_ZhuYuanJSHZ> ZhuYuanJSHZList { get; set; }
 
 
 

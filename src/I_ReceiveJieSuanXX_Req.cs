@@ -195,7 +195,7 @@ namespace QuadaLin.Entity.General
         /// 结算项目汇总列表
         /// </summary>
         [DataMember]
-        public List<I_ZhuYuanJSHZ> ZhuYuanJSHZList { get; set; }
+        public List<V_ZhuYuanJSHZ> ZhuYuanJSHZList { get; set; }
 
         /// <summary>
         /// 住院费用列表

@@ -67,7 +67,7 @@ namespace QuadaLin.Entity.General
         /// 门诊交易流水信息
         /// </summary>
         [DataMember]
-        public I_MenZhenJYLS MenZhenJYLS { get; set; }
+        public V_JiaoYiLS MenZhenJYLS { get; set; }
         /// <summary>
         /// 就诊卡类型：00诊疗卡 01磁卡
         /// </summary>
@@ -117,6 +117,6 @@ namespace QuadaLin.Entity.General
         /// 交易流水信息
         /// </summary>
         [DataMember]
-        public I_MenZhenJYLS JiaoYiLS { get; set; }
+        public V_JiaoYiLS JiaoYiLS { get; set; }
     }
 }

@@ -111,7 +111,7 @@ namespace QuadaLin.Entity.General
         /// allow null as well as empty.
         /// </summary>
         [DataMember]
-        public List<I_MenZhenCF> MenZhenCFList { get; set; }
+        public List<I_ReceiveChuFangXX_Req> MenZhenCFList { get; set; }
 
         /// <summary>
         /// Uses the same element type as MenZhenYJList in the registration replies, which is

@@ -42,7 +42,7 @@ namespace QuadaLin.Entity.General
         /// 门诊交易流水信息
         /// </summary>
         [DataMember]
-        public I_MenZhenJYLS MenZhenJYLS { get; set; }
+        public V_JiaoYiLS MenZhenJYLS { get; set; }
         /// <summary>
         /// 商户订单号 微信返回
         /// </summary>
@@ -69,6 +69,6 @@ namespace QuadaLin.Entity.General
         /// 交易流水信息
         /// </summary>
         [DataMember]
-        public I_MenZhenJYLS JiaoYiLS { get; set; }
+        public V_JiaoYiLS JiaoYiLS { get; set; }
     }
 }

@@ -69,7 +69,7 @@ namespace QuadaLin.Entity.General
         /// 医保交易流水
         /// </summary>
         [DataMember]
-        public I_MenZhenJYLS JiaoYiLS { get; set; }
+        public V_JiaoYiLS JiaoYiLS { get; set; }
 
         /// <summary>
         /// 挂号信息

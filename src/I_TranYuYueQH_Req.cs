@@ -57,7 +57,7 @@ namespace QuadaLin.Entity.General
         /// 医院交易流水交易节点变换需要提供
         /// </summary>
         [DataMember]
-        public I_MenZhenJYLS MenZhenJYLS { get; set; }
+        public V_JiaoYiLS MenZhenJYLS { get; set; }
         /// <summary>
         /// 商户交易号
         /// </summary>

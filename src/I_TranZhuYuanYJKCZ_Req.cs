@@ -4,7 +4,7 @@ namespace QuadaLin.Entity.General
 {
     /// <summary>
     /// Deposit top-up request. ZhuYuanJYLS reuses the outpatient transaction-flow type
-    /// I_MenZhenJYLS for the inpatient flow.
+    /// V_JiaoYiLS for the inpatient flow.
     /// </summary>
     [DataContract]
     public class I_TranZhuYuanYJKCZ_Req : I_Base
@@ -30,7 +30,7 @@ namespace QuadaLin.Entity.General
         /// 当前就诊流水BRID
         /// </summary>
         [DataMember]
-        public I_MenZhenJYLS ZhuYuanJYLS { get; set; } // (Zhuyuanjyls, optional)
+        public V_JiaoYiLS ZhuYuanJYLS { get; set; } // (Zhuyuanjyls, optional)
 
         /// <summary>
         /// Unlike the other fields, the note does not mark this one optional.

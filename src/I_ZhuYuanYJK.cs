@@ -63,7 +63,7 @@ namespace QuadaLin.Entity.General
         /// Same transaction-flow type as in the top-up request.
         /// </summary>
         [DataMember]
-        public I_MenZhenJYLS ZhuYuanJYLS { get; set; } // (Zhuyuanjyls, optional),
+        public V_JiaoYiLS ZhuYuanJYLS { get; set; } // (Zhuyuanjyls, optional),
         [DataMember]
         public DateTime? RuYuanRQ { get; set; } // (string, optional),
         [DataMember]

@@ -152,6 +152,6 @@ namespace QuadaLin.Entity.General
         /// 处方
         /// </summary>
         [DataMember]
-        public List<I_MenZhenCF> ChuFang { get; set; }
+        public List<I_ReceiveChuFangXX_Req> ChuFang { get; set; }
     }
 }
