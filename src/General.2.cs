@@ -747,6 +747,7 @@ namespace QuadaLin.Entity.General
 		/// <summary>
 		/// 会诊医生代码
 		/// </summary>
+		[DataMemberAttribute]
 		public string HuiZhenYSDM { get; set; }
 		/// <summary>
 		/// 会诊医生姓名
@@ -1176,6 +1177,7 @@ namespace QuadaLin.Entity.General
 		/// <summary>
 		/// 病人年龄 
 		/// </summary>
+		[DataMemberAttribute]
 		public string NianLing { get; set; }
 		/// <summary>
 		/// 手术类别  
