@@ -68,6 +68,7 @@ namespace QuadaLin.Entity.General
         /// <summary>
         /// 年龄
         /// </summary>
+        [DataMember]
         public string NianLing { get; set; }
 
         /// <summary>
