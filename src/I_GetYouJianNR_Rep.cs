@@ -52,6 +52,7 @@ namespace QuadaLin.Entity.General
         /// <summary>
         /// 发送时间
         /// </summary>
+        [DataMember]
         public string FaSongSJ { get; set; }
 
         /// <summary>
