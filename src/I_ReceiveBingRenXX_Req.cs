@@ -109,11 +109,7 @@ namespace QuadaLin.Entity.General
         [DataMember]
         public DateTime? JianDangRQ { get; set; }
 
-        /// <summary>
-        /// This has no DataMember attribute, so DataContractSerializer never writes or reads it. It
-        /// is always null after deserialization unless set locally, unlike the serialized YiBaoBRXX
-        /// on I_TranBingRenXXBD_Rep.
-        /// </summary>
+        [DataMember]
         public string YiBaoBRXX { get; set; }
 
         /// <summary>

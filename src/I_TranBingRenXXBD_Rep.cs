@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 namespace QuadaLin.Entity.General
 {
     /// <summary>
-    /// This mirrors I_ReceiveBingRenXX_Req but adds Empi and serializes YiBaoBRXX. Keep member
+    /// This mirrors I_ReceiveBingRenXX_Req but adds Empi. Keep member
     /// names identical to what the other side sends, because DataContractSerializer matches names
     /// case-sensitively.
     /// </summary>
@@ -113,9 +113,6 @@ namespace QuadaLin.Entity.General
         /// </summary>
         [DataMember]
         public DateTime? JianDangRQ { get; set; }
-        /// <summary>
-        /// This is serialized here, unlike the property of the same name on I_ReceiveBingRenXX_Req.
-        /// </summary>
         [DataMember]
         public string YiBaoBRXX { get; set; }
 
