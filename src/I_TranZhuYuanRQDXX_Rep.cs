@@ -72,6 +72,7 @@ namespace QuadaLin.Entity.General
         /// <summary>
         /// 套餐名称
         /// </summary>
+        [DataMember]
         public string TaoCanMC { get; set; }
     }
 }
