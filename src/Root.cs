@@ -1125,6 +1125,7 @@ namespace QuadaLin.Entity.General
         /// <summary>
         /// 评价
         /// </summary>
+        [DataMember]
         public string PingJia { get; set; }
 
         /// <summary>
