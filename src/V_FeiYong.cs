@@ -53,6 +53,7 @@ namespace QuadaLin.Entity.General
            [DataMember]
            public string JieSuanID{get;set;}
 
+           [DataMember]
         public string KaiDanKSID { get; set; }
            /// <summary>
            /// 开单科室名称
