@@ -9,6 +9,7 @@ namespace QuadaLin.Entity.General
     /// 80.00 insured and 40.00 self-paid, though nothing here enforces that they sum to JiaoYiJE.
     /// JiaoYiRQ is a string date, unlike the DateTime used in the request classes.
     /// </summary>
+    [DataContract]
     public class V_HISDZD_Rep : V_Base
     {
         /// <summary>
