@@ -34,6 +34,7 @@ namespace QuadaLin.Entity.General
         public string JiWangShi { get; set; }
         [DataMember]
         public string TiWen { get; set; }
+        [DataMember]
         public string ShouSuoYa { get; set; }
         /// <summary>
         /// Measurements are sent as text. Parse them before doing arithmetic.
