@@ -29,8 +29,9 @@ namespace QuadaLin.Entity.General
         [DataMember]
         public string YiDuBZ { get; set; }
         /// <summary>
-        /// Has no DataMember attribute, so it is never serialized and always reaches clients unset.
+        /// Follow flag, serialized with the row.
         /// </summary>
+        [DataMember]
         public string ShiFouGZ { get; set; }
     }
 }
