@@ -161,6 +161,25 @@ namespace QuadaLin.Entity.General.Tests
             Assert.Equal("S", request.sign);
         }
 
+        [Theory]
+        [InlineData(typeof(V_HuiZhenBRList), "HuiZhenYSDM")]
+        [InlineData(typeof(V_GetMingRiSSBRList), "NianLing")]
+        [InlineData(typeof(I_GetMingRiSSBRList_Rep), "NianLing")]
+        [InlineData(typeof(I_GetYouJianNR_Rep), "FaSongSJ")]
+        [InlineData(typeof(V_YouJianList), "ShiFouGZ")]
+        [InlineData(typeof(I_ReceiveBingRenXX_Req), "YiBaoBRXX")]
+        [InlineData(typeof(I_TranZhuYuanRQDXX_Rep), "TaoCanMC")]
+        [InlineData(typeof(V_UpdateYuYueJLXX_Req), "PingJia")]
+        [InlineData(typeof(V_FeiYong), "KaiDanKSID")]
+        [InlineData(typeof(V_JiuZhenXQ_Rep), "ShouSuoYa")]
+        public void ContractMembers_ReachTheOtherSide(Type contract, string member)
+        {
+            var property = contract.GetProperty(member);
+            var value = Activator.CreateInstance(contract);
+            property.SetValue(value, "1");
+            Assert.Equal("1", property.GetValue(RoundTrip(new DataContractSerializer(contract), value)));
+        }
+
         [Fact]
         public void EveryDataContractClass_WritesAndReadsBackWithDataContractSerializer()
         {
