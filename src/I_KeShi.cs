@@ -16,9 +16,9 @@ namespace QuadaLin.Entity.General
         /// </summary>
         public object Clone()
         {
-            I_KeShi NowMen = this.MemberwiseClone() as I_KeShi;
-            NowMen.YiShengs = null;
-            return NowMen;
+            I_KeShi copy = this.MemberwiseClone() as I_KeShi;
+            copy.YiShengs = null;
+            return copy;
         }
         /// <summary>
         /// 科室代码
