@@ -19,7 +19,7 @@ namespace QuadaLin.Entity.General
             // shares the same string instances. That holds only while every member stays a string
             // or a nullable value. Any reference-type member added later would be shared between
             // the original and the clone.
-            return this.MemberwiseClone() as I_ReceiveKeShi_Req;
+            return this.MemberwiseClone();
         }
 
         /// <summary>
